@@ -3,6 +3,7 @@ using System.IO;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Threading;
+using System.Configuration;
 
 namespace Obvetec
 {
@@ -11,13 +12,13 @@ namespace Obvetec
         private const  string APPNAME          = "MELTARO";
         private const  string PHONE            = "012 / 345 678 90";
         private const  string homepage         = "https://www.meltaro.example";
-        private const  string downloadMELTAROSupport  = "https://files.meltaro.example/files/TeamViewerQS.exe";
+        private static readonly string downloadMELTAROSupport  = ConfigurationManager.AppSettings["downloadMELTAROSupport"];
         private const  string downloadMELTAROSupportOriginal = "https://customdesignservice.teamviewer.com/download/windows/v15/YOUR_CUSTOM_ID/TeamViewerQS.exe";
         private const  string webMELTAROSupport       = "https://get.teamviewer.com/meltaro";
-        private const  string downloadTeamViewer        = "https://download.teamviewer.com/download/TeamViewerQS.exe";
+        private static readonly string downloadTeamViewer        = ConfigurationManager.AppSettings["downloadTeamViewer"];
         private const  string webTeamViewer             = "https://www.teamviewer.com/de/download/windows/";
         private const  string webSession       = "https://quicksupport.me";
-        private const  string downloadRustDesk = "https://files.meltaro.example/files/rustdesk.exe";
+        private static readonly string downloadRustDesk = ConfigurationManager.AppSettings["downloadRustDesk"];
         private const  string webRustDesk      = "https://rustdesk.com/";
 
         public Fernsteuerung()
@@ -147,8 +148,8 @@ namespace Obvetec
                 return null;
             }
 
-            // wir haben eine Datei und Informationen vom Server?
-            if (ex && ok)
+            // wir haben eine Datei?
+            if (ex)
             {
                 try
                 {
