@@ -119,46 +119,42 @@ namespace Obvetec
             Assert.Contains("rustdesk.exe", File.ReadAllText(log));
         }
 
-        // ein laufender TeamViewer: eine Kopie von sleep unter diesem Namen
-        private Process StartTeamViewer()
+        // ein laufender TeamViewer (eine Kopie von sleep unter diesem Namen), der am Ende immer beendet wird
+        private void WithTeamViewer(Action<Process> test)
         {
             string copy = Path.Combine(Path.GetTempPath(), "TeamViewer");
             File.Copy("/bin/sleep", copy, true);
-            return Process.Start(new ProcessStartInfo(copy, "60") { UseShellExecute = false });
+            using (Process p = Process.Start(new ProcessStartInfo(copy, "60") { UseShellExecute = false }))
+            {
+                try
+                {
+                    test(p);
+                }
+                finally
+                {
+                    if (!p.HasExited) p.Kill();
+                }
+            }
         }
 
         [Fact]
         public void TeamViewer_LaeuftSchon_NichtsWirdGeladen()
         {
-            using (Process p = StartTeamViewer())
+            WithTeamViewer(p =>
             {
-                try
-                {
-                    ((Button)Ctl("btnTeamViewer")).PerformClick();
-                    Assert.Equal("", Status());
-                }
-                finally
-                {
-                    if (!p.HasExited) p.Kill();
-                }
-            }
+                ((Button)Ctl("btnTeamViewer")).PerformClick();
+                Assert.Equal("", Status());
+            });
         }
 
         [Fact]
         public void TeamViewerBeenden_BeendetIhn()
         {
-            using (Process p = StartTeamViewer())
+            WithTeamViewer(p =>
             {
-                try
-                {
-                    ((Button)Ctl("btnKillTeamViewer")).PerformClick();
-                    Assert.True(p.WaitForExit(5000));
-                }
-                finally
-                {
-                    if (!p.HasExited) p.Kill();
-                }
-            }
+                ((Button)Ctl("btnKillTeamViewer")).PerformClick();
+                Assert.True(p.WaitForExit(5000));
+            });
         }
     }
 }
