@@ -117,6 +117,7 @@ namespace Obvetec
                 Process p = new Process();
                 p.StartInfo = info;
                 p.Start();
+                p.Dispose();
             }
             catch (System.Exception ex)
             {
@@ -178,8 +179,8 @@ namespace Obvetec
             try
             {
                 Status("Zugriff prüfen...");
-                File.WriteAllText(filepath, "");
-                File.Delete(filepath);
+                File.OpenWrite(filepath).Close();                        // vorhandene Datei bleibt, wie sie ist
+                if (!ex) File.Delete(filepath);
             }
             catch
             {
@@ -201,6 +202,8 @@ namespace Obvetec
             }
             catch
             {
+                // Download fehlgeschlagen: lokale Datei starten
+                if (ex) return filepath;
                 return null;
             }
             finally

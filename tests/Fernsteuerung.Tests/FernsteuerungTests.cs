@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -116,6 +117,31 @@ namespace Obvetec
             File.SetLastWriteTime(file, old);
             form.StartSupport(new UriBuilder(url) { Port = 1 }.ToString());
             Assert.Equal(old, File.GetLastWriteTime(file));
+            Assert.Contains("rustdesk.exe", File.ReadAllText(log));
+
+            // Server meldet eine andere Größe, der Download scheitert (404): lokale Kopie bleibt und wird gestartet
+            File.Delete(log);
+            using (HttpListener server = new HttpListener())
+            {
+                server.Prefixes.Add("http://127.0.0.1:18081/");
+                server.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            HttpListenerContext c = server.GetContext();
+                            c.Response.StatusCode = c.Request.HttpMethod == "HEAD" ? 200 : 404;
+                            c.Response.ContentLength64 = c.Request.HttpMethod == "HEAD" ? served.Length + 1 : 0;
+                            c.Response.Close();
+                        }
+                    }
+                    catch { }
+                }) { IsBackground = true }.Start();
+                form.StartSupport("http://127.0.0.1:18081/files/rustdesk.exe");
+            }
+            Assert.Equal(served, File.ReadAllBytes(file));
             Assert.Contains("rustdesk.exe", File.ReadAllText(log));
         }
 
