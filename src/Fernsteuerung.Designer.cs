@@ -38,8 +38,8 @@ namespace Obvetec
             this.lblPfeilLinks = new System.Windows.Forms.Label();
             this.lblPfeilRechts = new System.Windows.Forms.Label();
             this.lnkSession = new System.Windows.Forms.LinkLabel();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblSessionPfeilRechts = new System.Windows.Forms.Label();
+            this.lblSessionPfeilLinks = new System.Windows.Forms.Label();
             this.ss.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
             this.SuspendLayout();
@@ -244,27 +244,27 @@ namespace Obvetec
             this.lnkSession.TabStop = true;
             this.lnkSession.Text = "Sitzung beitreten über quicksupport.me";
             // 
-            // label1
+            // lblSessionPfeilRechts
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Wingdings", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
-            this.label1.ForeColor = System.Drawing.Color.SteelBlue;
-            this.label1.Location = new System.Drawing.Point(338, 330);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(74, 53);
-            this.label1.TabIndex = 10;
-            this.label1.Text = "ç";
+            this.lblSessionPfeilRechts.AutoSize = true;
+            this.lblSessionPfeilRechts.Font = new System.Drawing.Font("Wingdings", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
+            this.lblSessionPfeilRechts.ForeColor = System.Drawing.Color.SteelBlue;
+            this.lblSessionPfeilRechts.Location = new System.Drawing.Point(338, 330);
+            this.lblSessionPfeilRechts.Name = "lblSessionPfeilRechts";
+            this.lblSessionPfeilRechts.Size = new System.Drawing.Size(74, 53);
+            this.lblSessionPfeilRechts.TabIndex = 10;
+            this.lblSessionPfeilRechts.Text = "ç";
             // 
-            // label2
+            // lblSessionPfeilLinks
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Wingdings", 36F);
-            this.label2.ForeColor = System.Drawing.Color.SteelBlue;
-            this.label2.Location = new System.Drawing.Point(97, 330);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(74, 53);
-            this.label2.TabIndex = 8;
-            this.label2.Text = "è";
+            this.lblSessionPfeilLinks.AutoSize = true;
+            this.lblSessionPfeilLinks.Font = new System.Drawing.Font("Wingdings", 36F);
+            this.lblSessionPfeilLinks.ForeColor = System.Drawing.Color.SteelBlue;
+            this.lblSessionPfeilLinks.Location = new System.Drawing.Point(97, 330);
+            this.lblSessionPfeilLinks.Name = "lblSessionPfeilLinks";
+            this.lblSessionPfeilLinks.Size = new System.Drawing.Size(74, 53);
+            this.lblSessionPfeilLinks.TabIndex = 8;
+            this.lblSessionPfeilLinks.Text = "è";
             // 
             // Fernsteuerung
             // 
@@ -291,8 +291,8 @@ namespace Obvetec
             this.Controls.Add(this.ss);
             this.Controls.Add(this.lblPfeilLinks);
             this.Controls.Add(this.lblPfeilRechts);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lblSessionPfeilRechts);
+            this.Controls.Add(this.lblSessionPfeilLinks);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -328,7 +328,7 @@ namespace Obvetec
         private System.Windows.Forms.Label lblPfeilLinks;
         private System.Windows.Forms.Label lblPfeilRechts;
         private System.Windows.Forms.LinkLabel lnkSession;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblSessionPfeilRechts;
+        private System.Windows.Forms.Label lblSessionPfeilLinks;
     }
 }
