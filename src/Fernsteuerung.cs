@@ -222,8 +222,7 @@ namespace Obvetec
                 {
                     if (ctl is Button)
                     {
-                        var btn = ctl as Button;
-                        btn.Enabled = false;
+                        ctl.Enabled = false;
                     }
                 }
                 String file = UpdateFile(downloadUrl, @"C:\care3\tools");
@@ -255,8 +254,7 @@ namespace Obvetec
                 {
                     if (ctl is Button)
                     {
-                        var btn = ctl as Button;
-                        btn.Enabled = true;
+                        ctl.Enabled = true;
                     }
                 }
                 this.UseWaitCursor = false;
@@ -271,7 +269,7 @@ namespace Obvetec
 
         #endregion
 
-        #region Test
+        #region Texte
 
         private const String  EINLEITUNG = "Sie beginnen jetzt eine Fernsteuerungssitzung über das Internet. Dies bedeutet, dass Ihr Bildschirm von einem Mitarbeiter des Softwareherstellers eingesehen und bedient werden kann."
                                          + "Sie können dabei alle Schritte mitverfolgen.";
